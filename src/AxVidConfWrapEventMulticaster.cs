@@ -219,6 +219,206 @@ namespace AxVidConfWrapLib {
   }
 
   /// <summary>
+  /// With ClassInterfaceType.None, COM sees this object only through the _IVidConfWrapEvents
+  /// interface it implements. Each method is matched to the component's event by its DispId.
+  /// </summary>
+  [ClassInterface(ClassInterfaceType.None)]
+  public class AxVidConfWrapEventMulticaster : _IVidConfWrapEvents {
+
+    /// <summary>
+    /// The sink holds no state of its own; every callback goes through this parent.
+    /// </summary>
+    private AxVidConfWrap parent;
+    
+    /// <summary>
+    /// The parent given here is used as the sender for every event this sink forwards.
+    /// </summary>
+    public AxVidConfWrapEventMulticaster(AxVidConfWrap parent) {
+      this.parent = parent;
+    }
+    
+    [DispId(118)]
+    public virtual void HoldStateChanged (
+                int newState) {
+
+		    _IVidConfWrapEvents_HoldStateChangedEvent e = new _IVidConfWrapEvents_HoldStateChangedEvent(
+          newState);
+
+        parent.RaiseOnHoldStateChanged(parent, e);
+    }
+    
+    /// <summary>
+    /// The data is passed through untouched as an object; handlers check its type before casting.
+    /// </summary>
+    [DispId(126)]
+    public virtual void DataReceived (
+                string channelID,
+                object data) {
+
+		    _IVidConfWrapEvents_DataReceivedEvent e = new _IVidConfWrapEvents_DataReceivedEvent(
+          channelID,
+          data);
+
+        parent.RaiseOnDataReceived(parent, e);
+    }
+    
+    [DispId(124)]
+    public virtual void DataChannelRejected (
+                string channelID) {
+
+		    _IVidConfWrapEvents_DataChannelRejectedEvent e = new _IVidConfWrapEvents_DataChannelRejectedEvent(
+          channelID);
+
+        parent.RaiseOnDataChannelRejected(parent, e);
+    }
+    
+    [DispId(125)]
+    public virtual void DataChannelClosed (
+                string channelID) {
+
+		    _IVidConfWrapEvents_DataChannelClosedEvent e = new _IVidConfWrapEvents_DataChannelClosedEvent(
+          channelID);
+
+        parent.RaiseOnDataChannelClosed(parent, e);
+    }
+    
+    [DispId(123)]
+    public virtual void DataChannelCreated (
+                string channelID) {
+
+		    _IVidConfWrapEvents_DataChannelCreatedEvent e = new _IVidConfWrapEvents_DataChannelCreatedEvent(
+          channelID);
+
+        parent.RaiseOnDataChannelCreated(parent, e);
+    }
+    
+    /// <summary>
+    /// The progress values are forwarded raw, with no check of the counters.
+    /// </summary>
+    [DispId(127)]
+    public virtual void OptimizePerformanceProgress (
+                int currentTest,
+                int test,
+                int currentStep,
+                int steps,
+                bool done) {
+
+		    _IVidConfWrapEvents_OptimizePerformanceProgressEvent e = new _IVidConfWrapEvents_OptimizePerformanceProgressEvent(
+          currentTest,
+          test,
+          currentStep,
+          steps,
+          done);
+
+        parent.RaiseOnOptimizePerformanceProgress(parent, e);
+    }
+    
+    /// <summary>
+    /// The remote caller's names and ID are forwarded as given, lastName first.
+    /// </summary>
+    public virtual void Ringing (
+                string lastName,
+                string firstName,
+                string displayName,
+                string remoteId,
+                string additionalInfo) {
+
+		    _IVidConfWrapEvents_RingingEvent e = new _IVidConfWrapEvents_RingingEvent(
+          lastName,
+          firstName,
+          displayName,
+          remoteId,
+          additionalInfo);
+
+        parent.RaiseOnRinging(parent, e);
+    }
+    
+    public virtual void ServerError (
+                int errorCode,
+                string description,
+                string additionalInfo) {
+
+		    _IVidConfWrapEvents_ServerErrorEvent e = new _IVidConfWrapEvents_ServerErrorEvent(
+          errorCode,
+          description,
+          additionalInfo);
+
+        parent.RaiseOnServerError(parent, e);
+    }
+    
+    /// <summary>
+    /// LoggedOut, LoggedOn, ConferenceClosed and Accepted carry no data and use a plain EventArgs.
+    /// </summary>
+    public virtual void LoggedOut () {
+
+		    System.EventArgs e = new System.EventArgs();
+
+        parent.RaiseOnLoggedOut(parent, e);
+    }
+    
+    [DispId(100)]
+    public virtual void LoggedOn () {
+
+		    System.EventArgs e = new System.EventArgs();
+
+        parent.RaiseOnLoggedOn(parent, e);
+    }
+    
+    [DispId(113)]
+    public virtual void ConferenceClosed () {
+
+		    System.EventArgs e = new System.EventArgs();
+
+        parent.RaiseOnConferenceClosed(parent, e);
+    }
+    
+    [DispId(106)]
+    public virtual void Rejected (
+                int reason,
+                string additionalInfo) {
+
+		    _IVidConfWrapEvents_RejectedEvent e = new _IVidConfWrapEvents_RejectedEvent(
+          reason,
+          additionalInfo);
+
+        parent.RaiseOnRejected(parent, e);
+    }
+    
+    [DispId(102)]
+    public virtual void Accepted () {
+
+		    System.EventArgs e = new System.EventArgs();
+
+        parent.RaiseOnAccepted(parent, e);
+    }
+    
+    [DispId(117)]
+    public virtual void IncomingCall (
+                string subject,
+                string additionalCallInfo) {
+
+		    _IVidConfWrapEvents_IncomingCallEvent e = new _IVidConfWrapEvents_IncomingCallEvent(
+          subject,
+          additionalCallInfo);
+
+        parent.RaiseOnIncomingCall(parent, e);
+    }
+    
+    /// <summary>
+    /// The result flag is forwarded as received. This sink does not interpret it.
+    /// </summary>
+    [DispId(99)]
+    public virtual void Ready (
+                bool result) {
+
+		    _IVidConfWrapEvents_ReadyEvent e = new _IVidConfWrapEvents_ReadyEvent(
+          result);
+
+        parent.RaiseOnReady(parent, e);
+    }
+  }
+
+  /// <summary>
   /// These delegates are marked ComVisible(false) because only .NET subscribers use them.
   /// </summary>
   [System.Runtime.InteropServices.ComVisibleAttribute(false)]
