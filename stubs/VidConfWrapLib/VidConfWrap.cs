@@ -67,7 +67,7 @@ namespace VidConfWrapLib
 
         private void Raise(Action<_IVidConfWrapEvents> v1, Action<_IVidConfWrap3Events> v3)
         {
-            foreach (object sink in sinks.ToArray())
+            foreach (object sink in sinks)
             {
                 if (v1 != null && sink is _IVidConfWrapEvents) v1((_IVidConfWrapEvents)sink);
                 if (v3 != null && sink is _IVidConfWrap3Events) v3((_IVidConfWrap3Events)sink);
@@ -76,7 +76,7 @@ namespace VidConfWrapLib
 
         // The server keeps no directory of people: names come from a user id of the form first.last.
         private static string FirstName(string userId) => userId?.Split('.')[0];
-        private static string LastName(string userId) => userId == null || userId.IndexOf('.') < 0 ? "" : userId.Substring(userId.IndexOf('.') + 1);
+        private static string LastName(string userId) => userId == null ? null : userId.Contains(".") ? userId.Substring(userId.IndexOf('.') + 1) : "";
         private static string DisplayName(string userId) => userId?.Replace('.', ' ');
 
         private static VidConfWrap Lookup(string userId)
@@ -169,7 +169,7 @@ namespace VidConfWrapLib
         public int PerformanceOptimization { get; private set; }
         public string RemoteUserId => Status == Connected ? peer.CurrentUserId : null;
         public string RemoteFirstName => FirstName(RemoteUserId);
-        public string RemoteLastName => RemoteUserId == null ? null : LastName(RemoteUserId);
+        public string RemoteLastName => LastName(RemoteUserId);
         public string RemoteDisplayName => DisplayName(RemoteUserId);
         public int HoldState => Status != Connected ? NoHold
             : localHold ? (peer.localHold ? BothHold : LocalHold) : (peer.localHold ? RemoteHold : NoHold);
