@@ -44,7 +44,7 @@ namespace VidConfWrapLib
         private readonly List<object[]> eventLog = new List<object[]>();
         private VidConfWrap peer;
         private bool localHold, avActive;
-        private int userState = SignedOut, maxRxWidth, maxRxHeight;
+        private int maxRxWidth, maxRxHeight;
         private string requestingInstance, pendingChallenge, certificate, certificateServer, userDefinedState;
         private vcwUserStateClassEnum stateClass;
         private vcwEchoFilterEnum echoHandlingMode;
@@ -145,11 +145,7 @@ namespace VidConfWrapLib
         public bool AvoidGrabberReconfiguration { get; set; }
         public tagEReceiveRestrictions ReceiveRestrictions { get; set; }
 
-        public int UserState
-        {
-            get { return userState; }
-            set { userState = value; }
-        }
+        public int UserState { get; set; } = SignedOut;
 
         #endregion Settings
 
@@ -178,7 +174,7 @@ namespace VidConfWrapLib
         public string CurrentUserId { get; private set; }
         public string CurrentServer { get; private set; }
         public vcwModeEnum CurrentMode { get; private set; }
-        public int LogonState => userState;
+        public int LogonState => UserState;
         public string LocalDisplayName => DisplayName(CurrentUserId);
         public int ConferenceMemberCount => Members().Length;
         public bool IsWaitingForCallDestinationChange => false;
@@ -300,7 +296,7 @@ namespace VidConfWrapLib
             signedIn[userId] = this;
             CurrentUserId = userId;
             CurrentServer = server;
-            userState = SignedIn;
+            UserState = SignedIn;
             Raise(s => s.LoggedOn(), s => s.LoggedOn());
             return Ok;
         }
@@ -311,7 +307,7 @@ namespace VidConfWrapLib
             if (peer != null) HangUp("");
             signedIn.Remove(CurrentUserId);
             CurrentUserId = CurrentServer = CurrentAccount = null;
-            userState = SignedOut;
+            UserState = SignedOut;
             Status = Uninitialized;
             Raise(s => s.LoggedOut(), s => s.LoggedOff());
             return true;
@@ -407,7 +403,7 @@ namespace VidConfWrapLib
             if (Status != LocalRinging) return false;
             VidConfWrap caller = peer;
             Status = caller.Status = Connected;
-            userState = caller.userState = InConference;
+            UserState = caller.UserState = InConference;
             caller.Raise(s => s.Accepted(), s => s.Accepted(additionalInfo));
             caller.Raise(null, s => s.MemberJoined(CurrentUserId));
             Raise(null, s => s.MemberJoined(caller.CurrentUserId));
@@ -450,7 +446,7 @@ namespace VidConfWrapLib
             {
                 side.peer = null;
                 side.Status = Idle;
-                side.userState = SignedIn;
+                side.UserState = SignedIn;
                 side.localHold = false;
                 side.openChannels.Clear();
             }
