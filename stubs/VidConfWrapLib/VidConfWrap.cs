@@ -297,6 +297,7 @@ namespace VidConfWrapLib
             CurrentUserId = userId;
             CurrentServer = server;
             UserState = SignedIn;
+            Status = Idle;
             Raise(s => s.LoggedOn(), s => s.LoggedOn());
             return Ok;
         }

@@ -56,6 +56,7 @@ namespace AxVidConfWrapLib.Tests
             Assert.False(control.IsAvailable);
             Assert.False(control.Logout());
             Assert.True(control.Login(user, "server", "secret", 1));
+            Assert.Equal(1, control.Status);
             Assert.Equal(new[] { "Ready", "LoggedOn", "LoggedOut", "LoggedOn" }, events.Names);
         }
 
