@@ -2676,16 +2676,15 @@ namespace AxVidConfWrapLib
 		}
 
 		/// <summary>
-		/// The parameter name comes from the generated interface, and localCam chooses which side's
-		/// camera the control is attached for.
+		/// localCam chooses which side's camera the control is attached for.
 		/// </summary>
-		public virtual void AttachCamCtrl(VidConfCamCtrl __MIDL__IVidConfWrap30000, bool localCam)
+		public virtual void AttachCamCtrl(VidConfCamCtrl camCtrl, bool localCam)
 		{
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("AttachCamCtrl", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			ocx.AttachCamCtrl(__MIDL__IVidConfWrap30000, localCam);
+			ocx.AttachCamCtrl(camCtrl, localCam);
 		}
 
 		public virtual int ReclaimMasterMode(bool bForce)

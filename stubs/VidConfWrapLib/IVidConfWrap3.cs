@@ -117,7 +117,7 @@ namespace VidConfWrapLib
         string GetErrorDescription(vcwReturnCodeEnum errorCode);
         bool LogEvent(int eventId, string param1, string param2, string param3, bool relatedToCurrentCall);
         int EstimateNetworkConnection(int maxDuration);
-        void AttachCamCtrl(VidConfCamCtrl __MIDL__IVidConfWrap30000, bool localCam);
+        void AttachCamCtrl(VidConfCamCtrl camCtrl, bool localCam);
         int ReclaimMasterMode(bool bForce);
         bool SetUserState(vcwUserStateClassEnum stateClass, string userDefinedState);
         int SetEchoHandlingMode(vcwEchoFilterEnum mode);

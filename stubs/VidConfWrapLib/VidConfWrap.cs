@@ -648,9 +648,9 @@ namespace VidConfWrapLib
             return true;
         }
 
-        public void AttachCamCtrl(VidConfCamCtrl __MIDL__IVidConfWrap30000, bool localCam)
+        public void AttachCamCtrl(VidConfCamCtrl camCtrl, bool localCam)
         {
-            camCtrl = __MIDL__IVidConfWrap30000;
+            this.camCtrl = camCtrl;
             camCtrlLocal = localCam;
         }
 
