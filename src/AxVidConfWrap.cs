@@ -210,10 +210,10 @@ namespace AxVidConfWrapLib
             return ocx.GetDeviceName(group, index);
         }
 
-        public virtual Boolean SetSliderCaption(String micSider, String volSlider, String smthSlider)
+        public virtual Boolean SetSliderCaption(String micSlider, String volSlider, String smthSlider)
         {
             if (ocx == null) throw new InvalidActiveXStateException("SetSliderCaption", ActiveXInvokeKind.MethodInvoke);
-            return ocx.SetSliderCaption(micSider, volSlider, smthSlider);
+            return ocx.SetSliderCaption(micSlider, volSlider, smthSlider);
         }
 
         public virtual Int32 ShowVideoSourceDialog(Int32 videoSrcDialog)

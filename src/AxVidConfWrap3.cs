@@ -2945,13 +2945,13 @@ namespace AxVidConfWrapLib
 		/// <summary>
 		/// The parameter names are kept exactly as the interface declares them.
 		/// </summary>
-		public virtual bool SetSliderCaption(string micSider, string volSlider, string smthSlider)
+		public virtual bool SetSliderCaption(string micSlider, string volSlider, string smthSlider)
 		{
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("SetSliderCaption", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			return ocx.SetSliderCaption(micSider, volSlider, smthSlider);
+			return ocx.SetSliderCaption(micSlider, volSlider, smthSlider);
 		}
 
 		public virtual int ShowVideoSourceDialog(int videoSrcDialog)

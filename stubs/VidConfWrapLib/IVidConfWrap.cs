@@ -58,7 +58,7 @@ namespace VidConfWrapLib
         int GetDeviceIndex(int group);
         int Snapshot(string path, bool local);
         string GetDeviceName(int group, int index);
-        bool SetSliderCaption(string micSider, string volSlider, string smthSlider);
+        bool SetSliderCaption(string micSlider, string volSlider, string smthSlider);
         int ShowVideoSourceDialog(int videoSrcDialog);
         bool IsVidRecDevCapAvailable(int cap);
         int RemoveClient(VidConfWrap client);

@@ -145,7 +145,7 @@ namespace VidConfWrapLib
         int GetDeviceIndex(int group, out int index);
         int Snapshot(string path, bool local);
         string GetDeviceName(int group, int index);
-        bool SetSliderCaption(string micSider, string volSlider, string smthSlider);
+        bool SetSliderCaption(string micSlider, string volSlider, string smthSlider);
         int ShowVideoSourceDialog(int videoSrcDialog);
         bool IsVidRecDevCapAvailable(int cap);
         bool IsFeatureSupported(int feature);

@@ -642,9 +642,9 @@ namespace VidConfWrapLib
 
         public vcwEchoFilterEnum GetEchoHandlingMode() => echoHandlingMode;
 
-        public bool SetSliderCaption(string micSider, string volSlider, string smthSlider)
+        public bool SetSliderCaption(string micSlider, string volSlider, string smthSlider)
         {
-            sliderCaptions = new[] { micSider, volSlider, smthSlider };
+            sliderCaptions = new[] { micSlider, volSlider, smthSlider };
             return true;
         }
 
