@@ -7,11 +7,11 @@ using Xunit;
 
 namespace AxVidConfWrapLib.Tests
 {
-    // The jobs of the v1 control, AxVidConfWrap.
+    // What the v1 control, AxVidConfWrap, is used for.
     public class AxVidConfWrapTests
     {
         [Fact]
-        public void Job1_AttachingTheComponentEndsTheGuard()
+        public void AttachingTheComponentEndsTheGuard()
         {
             using (AxVidConfWrap control = new AxVidConfWrap())
             {
@@ -23,7 +23,7 @@ namespace AxVidConfWrapLib.Tests
         }
 
         [Fact]
-        public void Job2_SettingsKeepWhatIsSetAndStateIsReported()
+        public void SettingsKeepWhatIsSetAndStateIsReported()
         {
             AxVidConfWrap control = Host.V1();
             Assert.Equal(2, control.AVPreference);
@@ -41,7 +41,7 @@ namespace AxVidConfWrapLib.Tests
         }
 
         [Fact]
-        public void Job3_InitializeLoginAndLogoutRaiseTheirEvents()
+        public void InitializeLoginAndLogoutRaiseTheirEvents()
         {
             AxVidConfWrap control = Host.V1();
             Events events = new Events(control);
@@ -61,7 +61,7 @@ namespace AxVidConfWrapLib.Tests
         }
 
         [Fact]
-        public void Job4_CallsAreAcceptedHeldHungUpAndRejected()
+        public void CallsAreAcceptedHeldHungUpAndRejected()
         {
             AxVidConfWrap caller = Host.V1(), callee = Host.V1();
             string callerId = Host.User("ann"), calleeId = Host.User("bob");
@@ -98,7 +98,7 @@ namespace AxVidConfWrapLib.Tests
         }
 
         [Fact]
-        public void Job5_DataChannelsCarryDataBetweenTheParties()
+        public void DataChannelsCarryDataBetweenTheParties()
         {
             AxVidConfWrap sender = Host.V1(), receiver = Host.V1();
             Host.Connect(sender, receiver);
@@ -122,7 +122,7 @@ namespace AxVidConfWrapLib.Tests
         }
 
         [Fact]
-        public void Job6_DevicesAndTuning()
+        public void DevicesAndTuning()
         {
             AxVidConfWrap control = Host.V1();
             Events events = new Events(control);
@@ -149,7 +149,7 @@ namespace AxVidConfWrapLib.Tests
         }
 
         [Fact]
-        public void Job7_ClientsAreAddedAndRemoved()
+        public void ClientsAreAddedAndRemoved()
         {
             AxVidConfWrap control = Host.V1();
             VidConfWrap client = new VidConfWrap();

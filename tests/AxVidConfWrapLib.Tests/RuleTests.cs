@@ -5,7 +5,7 @@ using Xunit;
 
 namespace AxVidConfWrapLib.Tests
 {
-    // The rules and error paths that the jobs rest on, for both controls.
+    // The rules and error paths that those uses rest on, for both controls.
     public class RuleTests
     {
         private static string Thrown(System.Action member) => Assert.Throws<AxHost.InvalidActiveXStateException>(member).ToString();
