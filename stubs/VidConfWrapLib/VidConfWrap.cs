@@ -677,9 +677,8 @@ namespace VidConfWrapLib
             PerformanceOptimization = level;
             for (int step = 1; step <= OptimizationSteps; step++)
             {
-                int currentStep = step;
-                Raise(s => s.OptimizePerformanceProgress(1, level, currentStep, OptimizationSteps, currentStep == OptimizationSteps),
-                    s => s.OptimizePerformanceProgress(1, level, currentStep, OptimizationSteps, currentStep == OptimizationSteps));
+                Raise(s => s.OptimizePerformanceProgress(1, level, step, OptimizationSteps, step == OptimizationSteps),
+                    s => s.OptimizePerformanceProgress(1, level, step, OptimizationSteps, step == OptimizationSteps));
             }
             return Ok;
         }
